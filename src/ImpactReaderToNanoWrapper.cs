@@ -43,6 +43,8 @@ public class ImpactReaderToNanoWrapper {
     }
 
     public void ReadStartElement() {
-
+        IEnumerator<NanoXMLNode> enumerator = nodeStack.Peek().Current.SubNodes.GetEnumerator();
+        enumerator.MoveNext();
+        nodeStack.Push(enumerator);
     }
 }

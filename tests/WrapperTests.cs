@@ -14,4 +14,12 @@ public class WrapperTests {
         Assert.Equal(7, reader.ReadElementContentAsInt());
         Assert.Equal("y", reader.ReadElementContentAsString());
     }
+
+    [Fact]
+    public void ReadStartElementEntersChild() {
+        var reader = new ImpactReaderToNanoWrapper(new NanoXMLDocument("<save><hero><name>Zed</name><hp>42</hp></hero></save>"));
+        reader.Read();
+        reader.ReadStartElement();
+        Assert.Equal("Zed", reader.ReadElementContentAsString());
+    }
 }
