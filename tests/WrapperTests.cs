@@ -6,7 +6,7 @@ public class WrapperTests {
 
     [Fact]
     public void ReadsSiblingsInOrder() {
-        var reader = new ImpactReaderToNanoWrapper(new NanoXMLDocument("<r><a>x</a><b>7</b><c>y</c></r>"));
+        ImpactReaderToNanoWrapper reader = new ImpactReaderToNanoWrapper(new NanoXMLDocument("<r><a>x</a><b>7</b><c>y</c></r>"));
         reader.Read();
         // Non-numeric text throws and leaves the cursor on that node.
         Assert.Throws<FormatException>(() => reader.ReadElementContentAsInt());
@@ -17,7 +17,7 @@ public class WrapperTests {
 
     [Fact]
     public void ReadStartElementEntersChild() {
-        var reader = new ImpactReaderToNanoWrapper(new NanoXMLDocument("<save><hero><name>Zed</name><hp>42</hp></hero></save>"));
+        ImpactReaderToNanoWrapper reader = new ImpactReaderToNanoWrapper(new NanoXMLDocument("<save><hero><name>Zed</name><hp>42</hp></hero></save>"));
         reader.Read();
         reader.ReadStartElement();
         Assert.Equal("Zed", reader.ReadElementContentAsString());
